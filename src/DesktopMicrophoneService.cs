@@ -1,0 +1,6 @@
+namespace Client.Main.Networking.Services
+{
+    public class DesktopMicrophoneService
+    {
+    }
+}
